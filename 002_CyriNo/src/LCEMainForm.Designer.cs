@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+namespace CyriNo {
+    partial class LCEMainForm : UIControlsLib.ExtendedForm {
+    }
+}
