@@ -12,6 +12,9 @@ namespace CyriNo
         public CardsEditor()
         {
             InitializeComponent();
+            KeepCurrentRow(tblCardsBindingSource);
+            KeepCurrentRow(fKtblCardPartstblCardsBindingSource);
+            KeepCurrentRow(fktblCards2CardGroupsBindingSource);
             Dock = System.Windows.Forms.DockStyle.Fill;
             RefreshData();
             cardPartTextXmlDocument = new System.Xml.XmlDocument();
@@ -66,12 +69,14 @@ namespace CyriNo
             fKtblCardPartstblCardsBindingSource.EndEdit();
             tblCardPartsTableAdapter.Update(lCardsDS.tblCardParts);
             lCardsDS.tblCardParts.AcceptChanges();
+            // The groups are saved while the card is still Current: the new ModifiedDate below
+            // moves it in the sort, and moving the position re-reads the group checks.
+            SaveCardGroups();
             var cardRow = (RensaNo.DataModel.LCardsDS.tblCardsRow)((System.Data.DataRowView)tblCardsBindingSource.Current).Row;
             cardRow.ModifiedDate = DateTime.Now;
             tblCardsBindingSource.EndEdit();
             tblCardsTableAdapter.Update(lCardsDS.tblCards);
             lCardsDS.tblCards.AcceptChanges();
-            SaveCardGroups();
         }
 
         public override bool IsSaveActionEnabled
@@ -304,7 +309,6 @@ namespace CyriNo
             // 
             this.tblCardsBindingSource.DataMember = "tblCards";
             this.tblCardsBindingSource.DataSource = this.lCardsDS;
-            this.tblCardsBindingSource.Sort = "ModifiedDate desc";
             this.tblCardsBindingSource.PositionChanged += new System.EventHandler(this.tblCardsBindingSource_PositionChanged);
             // 
             // lCardsDS
@@ -364,7 +368,6 @@ namespace CyriNo
             // 
             this.tblSourcesBindingSource.DataMember = "tblSources";
             this.tblSourcesBindingSource.DataSource = this.lCardsDS;
-            this.tblSourcesBindingSource.Sort = "FullName";
             // 
             // iDDataGridViewTextBoxColumn
             // 
@@ -445,7 +448,6 @@ namespace CyriNo
             // 
             // fKtblCardPartstblCardsBindingSource
             // 
-            this.fKtblCardPartstblCardsBindingSource.DataMember = "FK_tblCardParts_tblCards";
             this.fKtblCardPartstblCardsBindingSource.DataSource = this.tblCardsBindingSource;
             this.fKtblCardPartstblCardsBindingSource.Sort = "";
             // 
@@ -813,7 +815,6 @@ namespace CyriNo
             // 
             // fktblCards2CardGroupsBindingSource
             // 
-            this.fktblCards2CardGroupsBindingSource.DataMember = "FK_tblCards2CardGroups_tblCards";
             this.fktblCards2CardGroupsBindingSource.DataSource = this.tblCardsBindingSource;
             // 
             // tblCardPartTypesTableAdapter
@@ -825,7 +826,6 @@ namespace CyriNo
             this.tblCardGroupsBindingSource.DataMember = "tblCardGroups";
             this.tblCardGroupsBindingSource.DataSource = this.lCardsDS;
             this.tblCardGroupsBindingSource.Filter = "ID>0";
-            this.tblCardGroupsBindingSource.Sort = "Description";
             // 
             // tblCardGroupsTableAdapter
             // 
@@ -867,6 +867,13 @@ namespace CyriNo
             this.splitContainer1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.fktblCards2CardGroupsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblCardGroupsBindingSource)).EndInit();
+            // Mono's BindingSource rejects a Sort, and drops a relation's DataMember, while it
+            // initializes, so these are set once the lists are bound.
+            this.fKtblCardPartstblCardsBindingSource.DataMember = "FK_tblCardParts_tblCards";
+            this.fktblCards2CardGroupsBindingSource.DataMember = "FK_tblCards2CardGroups_tblCards";
+            this.tblCardsBindingSource.Sort = "ModifiedDate desc";
+            this.tblSourcesBindingSource.Sort = "FullName";
+            this.tblCardGroupsBindingSource.Sort = "Description";
             this.ResumeLayout(false);
         }
 

@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using LoyalCard;
+using RensaNo.DataModel;
 namespace CyriNo {
 	/// <summary>
 	/// Handlers get the Guid of the card row to edit, not the row itself.

@@ -45,6 +45,26 @@ namespace CyriNo
             get { return false; }
         }
 
+        /// <summary>
+        /// Makes a row that AddNew adds the Current one, and keeps Current on its row when the
+        /// sort moves it, as .NET's BindingSource does. Mono's leaves Position where it was, and
+        /// after a move it reports the row once more as added, which shifts Position past it.
+        /// </summary>
+        protected static void KeepCurrentRow(BindingSource source)
+        {
+            System.Data.DataRow followedRow = null;
+            source.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
+            {
+                System.Data.DataRowView view = e.NewIndex >= 0 && e.NewIndex < source.Count ? (System.Data.DataRowView)source[e.NewIndex] : null;
+                if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && (view.IsNew || view.Row == followedRow))
+                    || (e.ListChangedType == System.ComponentModel.ListChangedType.ItemMoved && e.OldIndex == source.Position))
+                {
+                    followedRow = view.Row;
+                    source.Position = e.NewIndex;
+                }
+            };
+        }
+
         public virtual string TabName
         {
             // Overrides need no base call; calling base here always throws.

@@ -12,9 +12,8 @@ namespace CyriNo {
 			// AutoFlush writes every trace line to the file at once, so the log stays complete
 			// even if the process ends without closing the listener.
 			Trace.AutoFlush = true;
-			// The path is UserAppDataPath plus " CyriNo.log", so the file sits beside that
-			// folder, not inside it.
-			Trace.Listeners.Add( new TextWriterTraceListener( Application.UserAppDataPath + " CyriNo.log" ) );
+			// The log file CyriNo.log sits inside the UserAppDataPath folder.
+			Trace.Listeners.Add( new TextWriterTraceListener( System.IO.Path.Combine( Application.UserAppDataPath, "CyriNo.log" ) ) );
 			Trace.TraceInformation( "CyriNo started" );
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);

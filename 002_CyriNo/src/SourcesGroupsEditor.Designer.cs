@@ -1,3 +1,4 @@
+using DataModel = RensaNo.DataModel;
 namespace CyriNo
 {
     partial class SourcesGroupsEditor
@@ -350,7 +351,6 @@ namespace CyriNo
             // 
             this.tblSourcesGroupsBindingSource.DataMember = "tblSourcesGroups";
             this.tblSourcesGroupsBindingSource.DataSource = this.lSourcesDS;
-            this.tblSourcesGroupsBindingSource.Sort = "DisplayNumber";
             // 
             // addButton
             // 
@@ -668,6 +668,9 @@ namespace CyriNo
             this.sourcesGroupsToolStrip.ResumeLayout(false);
             this.sourcesGroupsToolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lRptSourcesDS)).EndInit();
+            // Mono's BindingSource rejects a Sort while it initializes, so the sort is set once its
+            // list is bound.
+            this.tblSourcesGroupsBindingSource.Sort = "DisplayNumber";
             this.ResumeLayout(false);
 
         }

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using UILib;
+using RensaNo.UIControlsLib;
 using System.Windows.Forms;
 using RensaNo.DataModel;
 using System.Xml;
@@ -19,6 +19,8 @@ namespace CyriNo
         public SourcesGroupsEditor()
         {
             InitializeComponent();
+            KeepCurrentRow(tblSourcesGroupNamesBindingSource);
+            KeepCurrentRow(tblSourcesGroupsBindingSource);
             Dock = DockStyle.Fill;
             // The preview XML is written next to the assembly, and the stylesheet path is resolved
             // relative to that folder.
@@ -84,7 +86,9 @@ namespace CyriNo
                 lSourcesDS.tblSourcesGroups.FillAuthors(lSourcesDS.tblAuthorsListDB);
             }
             else{
-                tblSourcesGroupNamesBindingSource.Clear();
+                // With no group selected, the group's sources list is emptied. A DataView cannot be
+                // cleared through its binding source, so the table itself is cleared.
+                lSourcesDS.tblSourcesGroups.Clear();
             }
         }
 
