@@ -92,6 +92,7 @@ namespace CyriNo.Tests
         public void CardsAreListedNewestFirstWithTheirPartsAndGroups()
         {
             Assert.Equal("New", CurrentCard.CardName);
+            Assert.Equal(2, Groups.Items.Count);
             Assert.Equal(2, Parts.Count);
             Assert.Equal(new[] { "History", "Philosophy" }, CheckedGroups());
             Cards.Position = 1;

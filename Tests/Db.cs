@@ -25,7 +25,8 @@ namespace CyriNo.Tests
 
         /// <summary>
         /// Empties every table, then puts in source A "Alpha" with four authors, source B "Beta"
-        /// with none, the card part types 1 and 2 and the card groups 1 "History" and 2 "Philosophy".
+        /// with none, the card part types 1 and 2, the card groups 1 "History" and 2 "Philosophy",
+        /// and group 0, which the Cards tab does not list.
         /// </summary>
         public static void Reset()
         {
@@ -39,7 +40,7 @@ namespace CyriNo.Tests
                 Exec("INSERT INTO tblSourceAuthors (ID, SourceID, FName, LName) VALUES (@p0, @p1, 'A.', @p2)", Guid.NewGuid(), SourceA, lastName);
             }
             Exec("INSERT INTO tblCardPartTypes (ID, Description) VALUES (1, 'Quote'), (2, 'Summary')");
-            Exec("INSERT INTO tblCardGroups (ID, Description, IsChecked) VALUES (1, 'History', false), (2, 'Philosophy', false)");
+            Exec("INSERT INTO tblCardGroups (ID, Description, IsChecked) VALUES (0, 'Unsorted', false), (1, 'History', false), (2, 'Philosophy', false)");
         }
 
         public static Guid AddCard(string name, DateTime modified, params int[] groups)

@@ -21,6 +21,8 @@ namespace CyriNo
             InitializeComponent();
             KeepCurrentRow(tblSourcesGroupNamesBindingSource);
             KeepCurrentRow(tblSourcesGroupsBindingSource);
+            // Mono's grid does not take its sorted column from the sorted list it shows.
+            sourcesGroupsDataGridView.Sort(displayNumberDataGridViewTextBoxColumn, System.ComponentModel.ListSortDirection.Ascending);
             Dock = DockStyle.Fill;
             // The preview XML is written next to the assembly, and the stylesheet path is resolved
             // relative to that folder.
@@ -35,6 +37,10 @@ namespace CyriNo
             this.tblAuthorsListDBTableAdapter.Fill(this.lSourcesDS.tblAuthorsListDB);
             this.tblSourcesGroupNamesTableAdapter.Fill(this.lSourcesDS.tblSourcesGroupNames);
             this.tblSourcesTableAdapter.Fill(this.lSourcesDS.tblSources);
+            // Mono adds filled rows to a bound list without telling its position, so the first
+            // rows are made Current here.
+            this.tblSourcesBindingSource.MoveFirst();
+            this.tblSourcesGroupNamesBindingSource.MoveFirst();
         }
 
 
@@ -84,6 +90,7 @@ namespace CyriNo
                 LSourcesDS.tblSourcesGroupNamesRow sgn = ((LSourcesDS.tblSourcesGroupNamesRow)((System.Data.DataRowView)tblSourcesGroupNamesBindingSource.Current).Row);
                 tblSourcesGroupsTableAdapter.Fill(lSourcesDS.tblSourcesGroups, sgn.SourcesGroupName);
                 lSourcesDS.tblSourcesGroups.FillAuthors(lSourcesDS.tblAuthorsListDB);
+                tblSourcesGroupsBindingSource.MoveFirst();
             }
             else{
                 // With no group selected, the group's sources list is emptied. A DataView cannot be
