@@ -86,6 +86,10 @@ namespace CyriNo.Tests
             Assert.Equal(new[] { false, false, false, true }, commands.Select(c => Db.Field<ToolStripItem>(form, c).Enabled));
             tabs.SelectedIndex = 0;
             Assert.True(Db.Field<ToolStripItem>(form, "saveToolStripButton").Enabled);
+            Db.AddCard("Newest", new DateTime(2025, 1, 1));
+            Click("refreshToolStripButton");
+            Assert.Equal(3, Cards.Count);
+            Assert.Equal("Newest", CurrentCard.CardName);
         }
 
         [Fact]
