@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace RensaNo.UIControlsLib
@@ -15,24 +14,12 @@ namespace RensaNo.UIControlsLib
 
         public event SaveEventDelegate SaveEvent;
 
-        /// <summary>
-        /// Raised when InnerText changes, so that a binding writes the text back to its source.
-        /// </summary>
-        public event EventHandler InnerTextChanged;
-
         public HTMLEditor()
         {
             textBox = new TextBox();
             textBox.Multiline = true;
             textBox.ScrollBars = ScrollBars.Vertical;
             textBox.Dock = DockStyle.Fill;
-            textBox.TextChanged += delegate(object sender, EventArgs e)
-            {
-                if (InnerTextChanged != null)
-                {
-                    InnerTextChanged(this, EventArgs.Empty);
-                }
-            };
             Controls.Add(textBox);
         }
 
