@@ -24,7 +24,6 @@ namespace RensaNo.DataModel.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("Host=localhost;Port=5432;Database=rensano;Username=rensano;Password=rensano")]
         public string RensaNoConnectionString {
             get {
