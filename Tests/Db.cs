@@ -67,14 +67,10 @@ namespace CyriNo.Tests
 
         public static int Exec(string sql, params object[] args)
         {
-            using (var connection = new NpgsqlConnection(RensaNo.DataModel.Properties.Settings.Default.RensaNoConnectionString))
-            using (var command = new NpgsqlCommand(sql, connection))
+            using (var command = Command(sql, args))
+            using (command.Connection)
             {
-                for (int i = 0; i < args.Length; i++)
-                {
-                    command.Parameters.AddWithValue("p" + i, args[i]);
-                }
-                connection.Open();
+                command.Connection.Open();
                 return command.ExecuteNonQuery();
             }
         }
@@ -85,14 +81,10 @@ namespace CyriNo.Tests
         public static List<string> Column(string sql, params object[] args)
         {
             var values = new List<string>();
-            using (var connection = new NpgsqlConnection(RensaNo.DataModel.Properties.Settings.Default.RensaNoConnectionString))
-            using (var command = new NpgsqlCommand(sql, connection))
+            using (var command = Command(sql, args))
+            using (command.Connection)
             {
-                for (int i = 0; i < args.Length; i++)
-                {
-                    command.Parameters.AddWithValue("p" + i, args[i]);
-                }
-                connection.Open();
+                command.Connection.Open();
                 using (var reader = command.ExecuteReader())
                 {
                     while (reader.Read())
@@ -102,6 +94,16 @@ namespace CyriNo.Tests
                 }
             }
             return values;
+        }
+
+        private static NpgsqlCommand Command(string sql, object[] args)
+        {
+            var command = new NpgsqlCommand(sql, new NpgsqlConnection(RensaNo.DataModel.Properties.Settings.Default.RensaNoConnectionString));
+            for (int i = 0; i < args.Length; i++)
+            {
+                command.Parameters.AddWithValue("p" + i, args[i]);
+            }
+            return command;
         }
 
         public static List<T> Rows<T>(DataTable table)
