@@ -35,6 +35,33 @@ namespace CyriNo.Tests
         private BindingSource InGroup { get { return Db.Field<BindingSource>(editor, "tblSourcesGroupsBindingSource"); } }
         private BindingSource Sources { get { return Db.Field<BindingSource>(editor, "tblSourcesBindingSource"); } }
 
+        private DataGridView GroupsGrid { get { return Db.Field<DataGridView>(editor, "sourcesGroupsNamesdataGridView"); } }
+        private DataGridView InGroupGrid { get { return Db.Field<DataGridView>(editor, "sourcesGroupsDataGridView"); } }
+
+        /// <summary>
+        /// What the grid shows in the column bound to the property, row by row.
+        /// </summary>
+        private static string[] Shown(DataGridView grid, string property)
+        {
+            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == property);
+            return grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells[column.Index].Value)).ToArray();
+        }
+
+        /// <summary>
+        /// Clicks the grid's row, as a user does.
+        /// </summary>
+        private static void Select(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            Application.DoEvents();
+        }
+
+        private void Main(string button)
+        {
+            Db.Field<ToolStripItem>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
         private static string[] Column(BindingSource source, string column)
         {
             return source.Cast<System.Data.DataRowView>().Select(row => Convert.ToString(row[column])).ToArray();
@@ -71,22 +98,57 @@ namespace CyriNo.Tests
         }
 
         [Fact]
-        public void NewGroupIsNamedInTheGridAndGroupsAreDeletedWhenConfirmed()
+        public void RefreshShowsEveryGroupInTheGrid()
+        {
+            Db.AddToGroup("G3", Db.SourceA, "1");
+            Main("refreshToolStripButton");
+            Assert.Equal(new[] { "G1", "G2", "G3" }, Shown(GroupsGrid, "SourcesGroupName"));
+            Assert.Equal(new[] { "Beta", "Alpha" }, Shown(InGroupGrid, "Name"));
+        }
+
+        [Fact]
+        public void ThePreviewOutlivesRefreshAndTheLastGroup()
+        {
+            Main("printToolStripButton");
+            Main("refreshToolStripButton");
+            Assert.Equal(new[] { "G1", "G2" }, Shown(GroupsGrid, "SourcesGroupName"));
+            Db.Answer(DialogResult.Yes, () => Click("removeGroupToolStripButton"));
+            Db.Answer(DialogResult.Yes, () => Click("removeGroupToolStripButton"));
+            Application.DoEvents();
+            Assert.Equal(0, GroupsGrid.Rows.Count);
+            Assert.Equal(0, InGroupGrid.Rows.Count);
+            Assert.True(Db.Field<ToolStripButton>(editor, "previewToolStripButton").Checked);
+        }
+
+        [Fact]
+        public void NewGroupIsNamedInTheGridAndTheGridHoldsTheGroups()
         {
             Click("newGroupToolStripButton");
-            DataGridView grid = Db.Field<DataGridView>(editor, "sourcesGroupsNamesdataGridView");
-            grid.EditingControl.Text = "G3";
-            grid.EndEdit();
-            Groups.EndEdit();
+            GroupsGrid.EditingControl.Text = "G3";
+            GroupsGrid.EndEdit();
+            Select(GroupsGrid, 0);
+            Assert.Equal(new[] { "G1", "G2", "G3" }, Shown(GroupsGrid, "SourcesGroupName"));
+            Select(GroupsGrid, 2);
             Sources.Position = 0;
             Click("addButton");
             Assert.Equal(new[] { "Alpha:-" }, Group("G3"));
+        }
 
+        [Fact]
+        public void DeletingAGroupWhenConfirmedDeletesItsRowsAndShowsTheNextGroup()
+        {
+            Db.AddToGroup("G3", Db.SourceA, "1");
+            Main("refreshToolStripButton");
             Db.Answer(DialogResult.No, () => Click("removeGroupToolStripButton"));
             Assert.Equal(3, Groups.Count);
-            Groups.Position = 0;
+            GroupsGrid.BeginEdit(true);
             Db.Answer(DialogResult.Yes, () => Click("removeGroupToolStripButton"));
-            Assert.Equal(new[] { "G2", "G3" }, Column(Groups, "SourcesGroupName"));
+            Application.DoEvents();
+            Assert.Empty(Group("G1"));
+            Assert.Equal(new[] { "Beta:1" }, Group("G2"));
+            Assert.Equal(new[] { "G2", "G3" }, Shown(GroupsGrid, "SourcesGroupName"));
+            Assert.Equal(0, GroupsGrid.CurrentRow.Index);
+            Assert.Equal(new[] { "Beta" }, Shown(InGroupGrid, "Name"));
         }
 
         [Fact]
@@ -113,18 +175,27 @@ namespace CyriNo.Tests
         }
 
         [Fact]
-        public void UpAndDownSwapNumbersAndRenumberFollowsNames()
+        public void UpAndDownKeepTheMovedSourceSelectedAndRenumberFollowsNames()
         {
-            InGroup.Position = 1;
+            Guid gamma = Guid.NewGuid();
+            Db.Exec("DELETE FROM tblSourcesGroups");
+            Db.Exec("INSERT INTO tblSources (ID, Name) VALUES (@p0, 'Gamma')", gamma);
+            Db.AddToGroup("G1", gamma, "3");
+            Db.AddToGroup("G1", Db.SourceA, "1");
+            Db.AddToGroup("G1", Db.SourceB, "2");
+            Main("refreshToolStripButton");
+            Select(InGroupGrid, 2);
             Click("sourceUPToolStripButton");
-            Assert.Equal(new[] { "Alpha:1", "Beta:2" }, Group("G1"));
-            Assert.Equal(new[] { "Alpha", "Beta" }, Column(InGroup, "Name"));
-            Assert.Equal("Alpha", ((System.Data.DataRowView)InGroup.Current)["Name"]);
+            Assert.Equal(new[] { "Alpha:1", "Beta:3", "Gamma:2" }, Group("G1"));
+            Assert.Equal(new[] { "Alpha", "Gamma", "Beta" }, Shown(InGroupGrid, "Name"));
+            Assert.Equal(1, InGroupGrid.CurrentRow.Index);
+            Select(InGroupGrid, 0);
             Click("sourceDownToolStripButton");
-            Assert.Equal(new[] { "Alpha:2", "Beta:1" }, Group("G1"));
-            Assert.Equal("Alpha", ((System.Data.DataRowView)InGroup.Current)["Name"]);
+            Assert.Equal(new[] { "Alpha:2", "Beta:3", "Gamma:1" }, Group("G1"));
+            Assert.Equal(new[] { "Gamma", "Alpha", "Beta" }, Shown(InGroupGrid, "Name"));
+            Assert.Equal(1, InGroupGrid.CurrentRow.Index);
             Click("renumberButton");
-            Assert.Equal(new[] { "Alpha:1", "Beta:2" }, Group("G1"));
+            Assert.Equal(new[] { "Alpha:1", "Beta:2", "Gamma:3" }, Group("G1"));
         }
 
         [Fact]

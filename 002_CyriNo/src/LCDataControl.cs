@@ -50,7 +50,7 @@ namespace CyriNo
         /// sort moves it, as .NET's BindingSource does. Mono's leaves Position where it was, and
         /// after a move it reports the row once more as added, which shifts Position past it.
         /// </summary>
-        protected static void KeepCurrentRow(BindingSource source)
+        protected void KeepCurrentRow(BindingSource source)
         {
             System.Data.DataRow followedRow = null;
             source.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
@@ -61,6 +61,18 @@ namespace CyriNo
                 {
                     followedRow = view.Row;
                     source.Position = e.NewIndex;
+                    // Mono's grid takes the report for one more row, so it reads the list again
+                    // once the change is done.
+                    if (!view.IsNew && e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && IsHandleCreated)
+                    {
+                        BeginInvoke((MethodInvoker)delegate { source.ResetBindings(false); });
+                    }
+                }
+                // A row moved onto the Current one pushes it to the moved row's old place.
+                else if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemMoved && e.NewIndex == source.Position)
+                {
+                    followedRow = ((System.Data.DataRowView)source[e.OldIndex]).Row;
+                    source.Position = e.OldIndex;
                 }
             };
         }

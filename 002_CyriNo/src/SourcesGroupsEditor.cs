@@ -41,6 +41,9 @@ namespace CyriNo
             // rows are made Current here.
             this.tblSourcesBindingSource.MoveFirst();
             this.tblSourcesGroupNamesBindingSource.MoveFirst();
+            // Mono's grid loses the group rows refilled while the position handler ran, so it
+            // reads the list again.
+            this.tblSourcesGroupNamesBindingSource.ResetBindings(false);
         }
 
 
@@ -66,7 +69,22 @@ namespace CyriNo
             {
                 if (DialogResult.Yes == MessageBox.Show("Are you sure you want to delete selected Group?", "Confirm Group Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
                 {
+                    // A group is only its name on its sources' rows, so those rows are deleted
+                    // with it and written to the database at once.
+                    foreach (System.Data.DataRow sgr in lSourcesDS.tblSourcesGroups.Select())
+                    {
+                        sgr.Delete();
+                    }
+                    this.tblSourcesGroupsTableAdapter.Update(this.lSourcesDS.tblSourcesGroups);
+                    this.lSourcesDS.tblSourcesGroups.AcceptChanges();
+                    int position = this.tblSourcesGroupNamesBindingSource.Position;
+                    // Mono's grid would write a name still being edited into the next group.
+                    this.sourcesGroupsNamesdataGridView.EndEdit();
                     this.tblSourcesGroupNamesBindingSource.RemoveCurrent();
+                    // Mono's grid moves Position one group past the one it shows, and no
+                    // PositionChanged may follow; .NET keeps Position where the group was.
+                    this.tblSourcesGroupNamesBindingSource.Position = position;
+                    tblSourcesGroupNamesBindingSource_PositionChanged(this, EventArgs.Empty);
                 }
             }
         }
@@ -248,6 +266,11 @@ namespace CyriNo
 
         private void PrepareHtmlPreviewData()
         {
+            // With no group selected there is nothing to rebuild.
+            if (tblSourcesGroupNamesBindingSource.Current == null)
+            {
+                return;
+            }
             LSourcesDS.tblSourcesGroupNamesRow sgn = ((LSourcesDS.tblSourcesGroupNamesRow)((System.Data.DataRowView)tblSourcesGroupNamesBindingSource.Current).Row);
             rptTblSourcesTableAdapter.Fill(lRptSourcesDS.tblSources);
             rptTblSourceAuthorsTableAdapter.Fill(lRptSourcesDS.tblSourceAuthors);
