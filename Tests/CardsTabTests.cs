@@ -70,6 +70,16 @@ namespace CyriNo.Tests
             }
         }
 
+        /// <summary>
+        /// What the part's fields show: source, page from, page to, part type and text.
+        /// </summary>
+        private string PartFields()
+        {
+            string[] fields = { "booksComboBox", "textBox1", "textBox2", "comboBox1" };
+            return string.Join("|", fields.Select(field => Db.Field<Control>(editor, field).Text)) + "|"
+                + Db.Field<RensaNo.UIControlsLib.HTMLEditor>(editor, "sourceTextHtmlEditor").InnerText;
+        }
+
         private void Click(string button)
         {
             Db.Field<ToolStripItem>(form, button).PerformClick();
@@ -103,6 +113,29 @@ namespace CyriNo.Tests
             Assert.Equal("Old", CurrentCard.CardName);
             Assert.Equal("old part", ((LCardsDS.tblCardPartsRow)((DataRowView)Parts.Current).Row).SourceText);
             Assert.Equal(new[] { "History" }, CheckedGroups());
+        }
+
+        [Fact]
+        public void RefreshShowsThePartAsBefore()
+        {
+            string shown = PartFields();
+            Assert.StartsWith("Alpha, 2, 3rd, 2001|5|6|Quote|", shown);
+            Click("refreshToolStripButton");
+            Application.DoEvents();
+            Assert.Equal(shown, PartFields());
+        }
+
+        [Fact]
+        public void PartFieldsAreEmptyOnACardWithNoParts()
+        {
+            Db.AddCard("Empty", new DateTime(2022, 1, 1));
+            Db.Exec("UPDATE tblCardParts SET CardTypeID = 2, SourceID = @p0", Db.SourceB);
+            Click("refreshToolStripButton");
+            DataGridView cards = Db.Field<DataGridView>(editor, "cardsDataGridView");
+            cards.CurrentCell = cards.Rows[1].Cells[0];
+            Application.DoEvents();
+            Assert.Equal("Empty", CurrentCard.CardName);
+            Assert.Equal("||||", PartFields());
         }
 
         [Fact]

@@ -36,6 +36,9 @@ namespace CyriNo
             }
 
             tblCardsBindingSource.MoveFirst();
+            // Mono's boxes do not find the part's source and type again in their refilled lists,
+            // so the part is shown once more.
+            fKtblCardPartstblCardsBindingSource.ResetCurrentItem();
             RefreshCardGroups();
 
         }

@@ -50,6 +50,15 @@ namespace CyriNo
         {
             // Moving to another card re-syncs the group check boxes.
             RefreshCardGroups();
+            // With no current part, Mono's bindings leave the last part's values where .NET
+            // clears them. A box is cleared twice: clearing it moves its list to the first row,
+            // which selects that row again.
+            if (fKtblCardPartstblCardsBindingSource.Count == 0)
+            {
+                booksComboBox.SelectedIndex = comboBox1.SelectedIndex = -1;
+                booksComboBox.SelectedIndex = comboBox1.SelectedIndex = -1;
+                textBox1.Text = textBox2.Text = sourceTextHtmlEditor.InnerText = "";
+            }
         }
 
         private void RefreshCardGroups()
