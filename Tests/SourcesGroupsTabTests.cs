@@ -219,7 +219,7 @@ namespace CyriNo.Tests
             string folder = Path.GetDirectoryName(typeof(SourcesGroupsEditor).Assembly.Location);
             string preview = Path.Combine(folder, "SourcesList.xml");
             File.Delete(preview);
-            Db.Field<ToolStripItem>(form, "printToolStripButton").PerformClick();
+            Main("printToolStripButton");
             Assert.True(Db.Field<ToolStripButton>(editor, "previewToolStripButton").Checked);
 
             var document = new XmlDocument();
