@@ -22,6 +22,11 @@ namespace CyriNo.Tests
             newCard = Db.AddCard("New", new DateTime(2024, 1, 1), 1, 2);
             Db.AddPart(newCard, "first");
             Db.AddPart(newCard, "second");
+            Start();
+        }
+
+        private void Start()
+        {
             form = new LCEMainForm();
             form.Show();
             Application.DoEvents();
@@ -128,13 +133,17 @@ namespace CyriNo.Tests
         [Fact]
         public void PartFieldsAreEmptyOnACardWithNoParts()
         {
-            Db.AddCard("Empty", new DateTime(2022, 1, 1));
+            Db.AddCard("Empty", new DateTime(2025, 1, 1));
             Db.Exec("UPDATE tblCardParts SET CardTypeID = 2, SourceID = @p0", Db.SourceB);
-            Click("refreshToolStripButton");
+            form.Dispose();
+            Start();
+            Assert.Equal("Empty", CurrentCard.CardName);
+            Assert.Equal("||||", PartFields());
             DataGridView cards = Db.Field<DataGridView>(editor, "cardsDataGridView");
             cards.CurrentCell = cards.Rows[1].Cells[0];
             Application.DoEvents();
-            Assert.Equal("Empty", CurrentCard.CardName);
+            cards.CurrentCell = cards.Rows[0].Cells[0];
+            Application.DoEvents();
             Assert.Equal("||||", PartFields());
         }
 
@@ -210,12 +219,20 @@ namespace CyriNo.Tests
         }
 
         [Fact]
-        public void DeleteAsksByNameThenRemovesTheCardWithItsPartsAndLinks()
+        public void DeleteAsksByNameThenRemovesTheCardWithItsPartsAndLinksAndShowsTheNextCard()
         {
+            Db.AddCard("Older", new DateTime(2019, 1, 1));
+            Db.AddCard("Oldest", new DateTime(2018, 1, 1));
+            Click("refreshToolStripButton");
             Assert.Contains("New", Db.Answer(DialogResult.No, () => Click("deleteToolStripButton")));
-            Assert.Equal(2, Db.Column("SELECT ID FROM tblCards").Count);
+            Assert.Equal(4, Db.Column("SELECT ID FROM tblCards").Count);
             Db.Answer(DialogResult.Yes, () => Click("deleteToolStripButton"));
-            Assert.Equal(new[] { "Old" }, Db.Column("SELECT CardName FROM tblCards"));
+            Application.DoEvents();
+            Assert.Equal(new[] { "Old", "Older", "Oldest" }, Db.Column("SELECT CardName FROM tblCards ORDER BY CardName"));
+            Assert.Equal("Old", CurrentCard.CardName);
+            Assert.Equal("Old", Db.Field<Control>(editor, "cardNameTextBox").Text);
+            Assert.Equal(new[] { "History" }, CheckedGroups());
+            Assert.Equal(0, Db.Field<DataGridView>(editor, "cardsDataGridView").CurrentRow.Index);
             Assert.Empty(Db.Column("SELECT ID FROM tblCardParts WHERE CardID = @p0", newCard));
             Assert.Empty(Db.Column("SELECT CardID FROM tblCards2CardGroups WHERE CardID = @p0", newCard));
         }

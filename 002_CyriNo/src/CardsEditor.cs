@@ -61,6 +61,13 @@ namespace CyriNo
             }
         }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // Mono's boxes take their list's first row when they are shown, part or no part.
+            tblCardsBindingSource_PositionChanged(this, e);
+        }
+
         private void RefreshCardGroups()
         {
             // The same list box serves every card, so all boxes are cleared before the current
