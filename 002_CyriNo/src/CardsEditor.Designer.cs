@@ -128,11 +128,7 @@ namespace CyriNo
             tblCardPartsTableAdapter.Update(lCardsDS.tblCardParts);
             lCardsDS.tblCardParts.AcceptChanges();
 
-            int position = tblCardsBindingSource.Position;
-            tblCardsBindingSource.RemoveCurrent();
-            // Mono's grid moves Position one card past the one it shows; .NET keeps Position
-            // where the card was.
-            tblCardsBindingSource.Position = position;
+            RemoveCurrentRow(tblCardsBindingSource);
             tblCardsTableAdapter.Update(lCardsDS.tblCards);
             lCardsDS.tblCards.AcceptChanges();
         }

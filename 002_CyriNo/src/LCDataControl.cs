@@ -77,6 +77,18 @@ namespace CyriNo
             };
         }
 
+        /// <summary>
+        /// Removes the Current row and keeps Position where it was, on the row that takes its
+        /// place, as .NET's BindingSource does. Mono's grid moves Position one row past the one
+        /// it shows.
+        /// </summary>
+        protected static void RemoveCurrentRow(BindingSource source)
+        {
+            int position = source.Position;
+            source.RemoveCurrent();
+            source.Position = position;
+        }
+
         public virtual string TabName
         {
             // Overrides need no base call; calling base here always throws.

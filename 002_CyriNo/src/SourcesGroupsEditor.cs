@@ -77,13 +77,10 @@ namespace CyriNo
                     }
                     this.tblSourcesGroupsTableAdapter.Update(this.lSourcesDS.tblSourcesGroups);
                     this.lSourcesDS.tblSourcesGroups.AcceptChanges();
-                    int position = this.tblSourcesGroupNamesBindingSource.Position;
                     // Mono's grid would write a name still being edited into the next group.
                     this.sourcesGroupsNamesdataGridView.EndEdit();
-                    this.tblSourcesGroupNamesBindingSource.RemoveCurrent();
-                    // Mono's grid moves Position one group past the one it shows, and no
-                    // PositionChanged may follow; .NET keeps Position where the group was.
-                    this.tblSourcesGroupNamesBindingSource.Position = position;
+                    RemoveCurrentRow(this.tblSourcesGroupNamesBindingSource);
+                    // On Mono no PositionChanged may follow the delete.
                     tblSourcesGroupNamesBindingSource_PositionChanged(this, EventArgs.Empty);
                 }
             }
