@@ -177,6 +177,12 @@ namespace CyriNo.Tests
             Assert.Equal(new[] { "11|12|edited text|2|" + Db.SourceB },
                 Db.Column("SELECT concat_ws('|', PageFrom, PageTo, SourceText, CardTypeID, SourceID) FROM tblCardParts WHERE CardID = @p0", oldCard));
             Assert.Equal(new[] { "2" }, Db.Column("SELECT CardGroupID FROM tblCards2CardGroups WHERE CardID = @p0", oldCard));
+
+            Db.Reset();
+            Click("refreshToolStripButton");
+            Groups.SetItemChecked(0, true);
+            Click("saveToolStripButton");
+            Assert.Empty(Db.Column("SELECT CardID FROM tblCards2CardGroups"));
         }
 
         [Fact]
@@ -216,6 +222,11 @@ namespace CyriNo.Tests
             Assert.Equal(new[] { "1", "2" }, Db.Column("SELECT CardGroupID FROM tblCards2CardGroups WHERE CardID = @p0 ORDER BY 1", copy));
             Assert.Equal(new[] { "1|5|6|" + Db.SourceA, "1|5|6|" + Db.SourceA },
                 Db.Column("SELECT concat_ws('|', CardTypeID, PageFrom, PageTo, SourceID) FROM tblCardParts WHERE CardID = @p0", copy));
+
+            Db.Reset();
+            Click("refreshToolStripButton");
+            Assert.Null(Db.Answer(DialogResult.Yes, duplicate.PerformClick));
+            Assert.Empty(Db.Column("SELECT ID FROM tblCards"));
         }
 
         [Fact]
@@ -235,6 +246,10 @@ namespace CyriNo.Tests
             Assert.Equal(0, Db.Field<DataGridView>(editor, "cardsDataGridView").CurrentRow.Index);
             Assert.Empty(Db.Column("SELECT ID FROM tblCardParts WHERE CardID = @p0", newCard));
             Assert.Empty(Db.Column("SELECT CardID FROM tblCards2CardGroups WHERE CardID = @p0", newCard));
+
+            Db.Reset();
+            Click("refreshToolStripButton");
+            Db.Answer(DialogResult.Yes, () => Click("deleteToolStripButton"));
         }
     }
 }

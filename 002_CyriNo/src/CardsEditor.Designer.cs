@@ -72,6 +72,11 @@ namespace CyriNo
             fKtblCardPartstblCardsBindingSource.EndEdit();
             tblCardPartsTableAdapter.Update(lCardsDS.tblCardParts);
             lCardsDS.tblCardParts.AcceptChanges();
+            // With no cards there is no card to write, nor groups to link to it.
+            if (tblCardsBindingSource.Current == null)
+            {
+                return;
+            }
             // The groups are saved while the card is still Current: the new ModifiedDate below
             // moves it in the sort, and moving the position re-reads the group checks.
             SaveCardGroups();
@@ -114,6 +119,11 @@ namespace CyriNo
 
         public override void DeleteAction()
         {
+            // Nothing is deleted when there are no cards.
+            if (tblCardsBindingSource.Current == null)
+            {
+                return;
+            }
             while (fktblCards2CardGroupsBindingSource.Count!=0)
             {
                 fktblCards2CardGroupsBindingSource.RemoveCurrent();
@@ -145,6 +155,10 @@ namespace CyriNo
         {
             get
             {
+                if (tblCardsBindingSource.Current == null)
+                {
+                    return "";
+                }
                 RensaNo.DataModel.LCardsDS.tblCardsRow cardRow = (RensaNo.DataModel.LCardsDS.tblCardsRow)((System.Data.DataRowView)tblCardsBindingSource.Current).Row;
                 return cardRow.CardName;
             }

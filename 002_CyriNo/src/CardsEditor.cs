@@ -121,7 +121,8 @@ namespace CyriNo
 
         private void buttonDuplicate_Click(object sender, EventArgs e)
         {
-            if (DialogResult.Yes == MessageBox.Show("Are you sure you want to duplicate selected Card?",
+            // With no cards there is no card to duplicate.
+            if (tblCardsBindingSource.Current != null && DialogResult.Yes == MessageBox.Show("Are you sure you want to duplicate selected Card?",
                 "Confirm Card Duplication", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
             {
                 RensaNo.DataModel.LCardsDS.tblCardsRow currentCardRow = (RensaNo.DataModel.LCardsDS.tblCardsRow)((System.Data.DataRowView)tblCardsBindingSource.Current).Row;
