@@ -223,6 +223,10 @@ namespace CyriNo.Tests
             Assert.Equal(new[] { "1|5|6|" + Db.SourceA, "1|5|6|" + Db.SourceA },
                 Db.Column("SELECT concat_ws('|', CardTypeID, PageFrom, PageTo, SourceID) FROM tblCardParts WHERE CardID = @p0", copy));
 
+            Click("newToolStripButton");
+            Db.Answer(DialogResult.Yes, duplicate.PerformClick);
+            Assert.Equal(2, Db.Column("SELECT ID FROM tblCards WHERE Description IS NULL").Count);
+
             Db.Reset();
             Click("refreshToolStripButton");
             Assert.Null(Db.Answer(DialogResult.Yes, duplicate.PerformClick));

@@ -139,7 +139,11 @@ namespace CyriNo
                 // the new card's ID through the relation.
                 RensaNo.DataModel.LCardsDS.tblCardsRow newCardRow = (RensaNo.DataModel.LCardsDS.tblCardsRow)((System.Data.DataRowView)tblCardsBindingSource.AddNew()).Row;
                 newCardRow.ID = Guid.NewGuid();
-                newCardRow.Description = currentCardRow.Description;
+                // A card never given a description has none to copy.
+                if (!currentCardRow.IsDescriptionNull())
+                {
+                    newCardRow.Description = currentCardRow.Description;
+                }
                 newCardRow.CardName = currentCardRow.CardName;
                 newCardRow.ModifiedDate = DateTime.Now;
                 tblCardsBindingSource.EndEdit();
