@@ -130,7 +130,7 @@ namespace CyriNo
                 // The arrays are copied before AddNew below. Once the new card becomes Current,
                 // the child binding sources follow the new card, so these copies are the only
                 // handle left on the source card's groups and parts.
-                RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow[] currentCardInCarGroupRows = (RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow[])currentCardRow.GettblCards2CardGroupsRows().Clone();
+                RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow[] currentCardInCardGroupRows = (RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow[])currentCardRow.GettblCards2CardGroupsRows().Clone();
 
                 RensaNo.DataModel.LCardsDS.tblCardPartsRow[] currentCardPartRows = (RensaNo.DataModel.LCardsDS.tblCardPartsRow[])currentCardRow.GettblCardPartsRows().Clone();
 
@@ -155,10 +155,10 @@ namespace CyriNo
 
                 // Group links are copied by CardGroupID only. The link row's key to the card comes
                 // from the relation.
-                foreach(var curCardInCardGroupRow in currentCardInCarGroupRows)
+                foreach(var curCardInCardGroupRow in currentCardInCardGroupRows)
                 {
-                    RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow newCardInCarGroupRow = (RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow)((System.Data.DataRowView)fktblCards2CardGroupsBindingSource.AddNew()).Row;
-                    newCardInCarGroupRow.CardGroupID = curCardInCardGroupRow.CardGroupID;
+                    RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow newCardInCardGroupRow = (RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow)((System.Data.DataRowView)fktblCards2CardGroupsBindingSource.AddNew()).Row;
+                    newCardInCardGroupRow.CardGroupID = curCardInCardGroupRow.CardGroupID;
                     fktblCards2CardGroupsBindingSource.EndEdit();
                 }
                 
