@@ -362,8 +362,8 @@ namespace CyriNo
             this.cardPartsDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.cardPartsDataGridView.Size = new System.Drawing.Size(510, 78);
             this.cardPartsDataGridView.TabIndex = 3;
-            this.cardPartsDataGridView.Enter += new System.EventHandler(this.cardsDataGridView_Enter);
-            this.cardPartsDataGridView.Leave += new System.EventHandler(this.cardsDataGridView_Leave);
+            this.cardPartsDataGridView.Enter += new System.EventHandler(this.cardPartsDataGridView_Enter);
+            this.cardPartsDataGridView.Leave += new System.EventHandler(this.cardPartsDataGridView_Leave);
             // 
             // SourceName
             // 

@@ -14,13 +14,13 @@ namespace CyriNo
             tblCardsBindingSource.Position = tblCardsBindingSource.Find("ID", rowID);
         }
 
-        private void cardsDataGridView_Enter(object sender, EventArgs e)
+        private void cardPartsDataGridView_Enter(object sender, EventArgs e)
         {
             // The panel behind the parts grid takes the highlight color while the grid has focus.
             this.panelCardPartsGridView.BackColor = System.Drawing.Color.FromName(KnownColor.Highlight.ToString());
         }
 
-        private void cardsDataGridView_Leave(object sender, EventArgs e)
+        private void cardPartsDataGridView_Leave(object sender, EventArgs e)
         {
             this.panelCardPartsGridView.BackColor = System.Drawing.Color.FromName(KnownColor.Control.ToString());
         }
