@@ -80,7 +80,7 @@ namespace CyriNo.Tests
         /// </summary>
         private string PartFields()
         {
-            string[] fields = { "booksComboBox", "textBox1", "textBox2", "comboBox1" };
+            string[] fields = { "booksComboBox", "pageFromTextBox", "pageToTextBox", "cardPartTypeComboBox" };
             return string.Join("|", fields.Select(field => Db.Field<Control>(editor, field).Text)) + "|"
                 + Db.Field<RensaNo.UIControlsLib.HTMLEditor>(editor, "sourceTextHtmlEditor").InnerText;
         }
@@ -164,10 +164,10 @@ namespace CyriNo.Tests
             Cards.Position = 1;
             Type("cardNameTextBox", "Renamed");
             Type("cardDescriptionTextBox", "described");
-            Type("textBox1", "11");
-            Type("textBox2", "12");
+            Type("pageFromTextBox", "11");
+            Type("pageToTextBox", "12");
             Type("sourceTextHtmlEditor", "edited text");
-            Type("comboBox1", 2);
+            Type("cardPartTypeComboBox", 2);
             Type("booksComboBox", Db.SourceB);
             Groups.SetItemChecked(0, false);
             Groups.SetItemChecked(1, true);

@@ -207,14 +207,14 @@ namespace CyriNo
             this.fKtblCardPartstblCardsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.editDetailsPanel = new System.Windows.Forms.Panel();
             this.sourceTextHtmlEditor = new RensaNo.UIControlsLib.HTMLEditor();
-            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.pageToTextBox = new System.Windows.Forms.TextBox();
             this.label9 = new System.Windows.Forms.Label();
             this.cardPartTextErrorLabel = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.cardPartTypeComboBox = new System.Windows.Forms.ComboBox();
             this.booksComboBox = new System.Windows.Forms.ComboBox();
             this.textLabel = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.pageFromTextBox = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -474,14 +474,14 @@ namespace CyriNo
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.editDetailsPanel.Controls.Add(this.sourceTextHtmlEditor);
-            this.editDetailsPanel.Controls.Add(this.textBox2);
+            this.editDetailsPanel.Controls.Add(this.pageToTextBox);
             this.editDetailsPanel.Controls.Add(this.label9);
             this.editDetailsPanel.Controls.Add(this.cardPartTextErrorLabel);
             this.editDetailsPanel.Controls.Add(this.label7);
-            this.editDetailsPanel.Controls.Add(this.comboBox1);
+            this.editDetailsPanel.Controls.Add(this.cardPartTypeComboBox);
             this.editDetailsPanel.Controls.Add(this.booksComboBox);
             this.editDetailsPanel.Controls.Add(this.textLabel);
-            this.editDetailsPanel.Controls.Add(this.textBox1);
+            this.editDetailsPanel.Controls.Add(this.pageFromTextBox);
             this.editDetailsPanel.Controls.Add(this.label2);
             this.editDetailsPanel.Controls.Add(this.label1);
             this.editDetailsPanel.Location = new System.Drawing.Point(2, 109);
@@ -501,13 +501,13 @@ namespace CyriNo
             this.sourceTextHtmlEditor.TabIndex = 22;
             this.sourceTextHtmlEditor.SaveEvent += new RensaNo.UIControlsLib.SaveEventDelegate(this.sourceTextHtmlEditor_SaveEvent);
             // 
-            // textBox2
+            // pageToTextBox
             // 
-            this.textBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fKtblCardPartstblCardsBindingSource, "PageTo", true));
-            this.textBox2.Location = new System.Drawing.Point(111, 30);
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(40, 20);
-            this.textBox2.TabIndex = 6;
+            this.pageToTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fKtblCardPartstblCardsBindingSource, "PageTo", true));
+            this.pageToTextBox.Location = new System.Drawing.Point(111, 30);
+            this.pageToTextBox.Name = "pageToTextBox";
+            this.pageToTextBox.Size = new System.Drawing.Size(40, 20);
+            this.pageToTextBox.TabIndex = 6;
             // 
             // label9
             // 
@@ -539,18 +539,18 @@ namespace CyriNo
             this.label7.TabIndex = 18;
             this.label7.Text = "Part Type:";
             // 
-            // comboBox1
+            // cardPartTypeComboBox
             // 
-            this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.fKtblCardPartstblCardsBindingSource, "CardTypeID", true));
-            this.comboBox1.DataSource = this.tblCardPartTypesBindingSource;
-            this.comboBox1.DisplayMember = "Description";
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new System.Drawing.Point(218, 29);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(102, 21);
-            this.comboBox1.TabIndex = 7;
-            this.comboBox1.ValueMember = "ID";
+            this.cardPartTypeComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.fKtblCardPartstblCardsBindingSource, "CardTypeID", true));
+            this.cardPartTypeComboBox.DataSource = this.tblCardPartTypesBindingSource;
+            this.cardPartTypeComboBox.DisplayMember = "Description";
+            this.cardPartTypeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cardPartTypeComboBox.FormattingEnabled = true;
+            this.cardPartTypeComboBox.Location = new System.Drawing.Point(218, 29);
+            this.cardPartTypeComboBox.Name = "cardPartTypeComboBox";
+            this.cardPartTypeComboBox.Size = new System.Drawing.Size(102, 21);
+            this.cardPartTypeComboBox.TabIndex = 7;
+            this.cardPartTypeComboBox.ValueMember = "ID";
             // 
             // booksComboBox
             // 
@@ -575,13 +575,13 @@ namespace CyriNo
             this.textLabel.TabIndex = 15;
             this.textLabel.Text = "Text:";
             // 
-            // textBox1
+            // pageFromTextBox
             // 
-            this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fKtblCardPartstblCardsBindingSource, "PageFrom", true));
-            this.textBox1.Location = new System.Drawing.Point(53, 31);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(40, 20);
-            this.textBox1.TabIndex = 5;
+            this.pageFromTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.fKtblCardPartstblCardsBindingSource, "PageFrom", true));
+            this.pageFromTextBox.Location = new System.Drawing.Point(53, 31);
+            this.pageFromTextBox.Name = "pageFromTextBox";
+            this.pageFromTextBox.Size = new System.Drawing.Size(40, 20);
+            this.pageFromTextBox.TabIndex = 5;
             // 
             // label2
             // 
@@ -902,7 +902,7 @@ namespace CyriNo
         private System.Windows.Forms.Panel editDetailsPanel;
         private System.Windows.Forms.ComboBox booksComboBox;
         private System.Windows.Forms.Label textLabel;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox pageFromTextBox;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label3;
@@ -932,7 +932,7 @@ namespace CyriNo
         private System.Windows.Forms.Splitter splitter1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox cardPartTypeComboBox;
         private System.Windows.Forms.CheckedListBox cardGroupsCheckedListBox;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.BindingSource tblCardPartTypesBindingSource;
@@ -942,7 +942,7 @@ namespace CyriNo
         private RensaNo.DataModel.LCardsDSTableAdapters.tblCardGroupsTableAdapter tblCardGroupsTableAdapter;
         private System.Windows.Forms.BindingSource fktblCards2CardGroupsBindingSource;
         private RensaNo.DataModel.LCardsDSTableAdapters.tblCards2CardGroupsTableAdapter tblCards2CardGroupsTableAdapter;
-        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox pageToTextBox;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Button buttonDuplicate;
         private System.Windows.Forms.DataGridViewComboBoxColumn SourceName;

@@ -55,9 +55,9 @@ namespace CyriNo
             // which selects that row again.
             if (fKtblCardPartstblCardsBindingSource.Count == 0)
             {
-                booksComboBox.SelectedIndex = comboBox1.SelectedIndex = -1;
-                booksComboBox.SelectedIndex = comboBox1.SelectedIndex = -1;
-                textBox1.Text = textBox2.Text = sourceTextHtmlEditor.InnerText = "";
+                booksComboBox.SelectedIndex = cardPartTypeComboBox.SelectedIndex = -1;
+                booksComboBox.SelectedIndex = cardPartTypeComboBox.SelectedIndex = -1;
+                pageFromTextBox.Text = pageToTextBox.Text = sourceTextHtmlEditor.InnerText = "";
             }
         }
 
