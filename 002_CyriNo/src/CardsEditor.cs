@@ -17,12 +17,12 @@ namespace CyriNo
         private void cardPartsDataGridView_Enter(object sender, EventArgs e)
         {
             // The panel behind the parts grid takes the highlight color while the grid has focus.
-            this.panelCardPartsGridView.BackColor = System.Drawing.Color.FromName(KnownColor.Highlight.ToString());
+            this.panelCardPartsGridView.BackColor = Color.FromKnownColor(KnownColor.Highlight);
         }
 
         private void cardPartsDataGridView_Leave(object sender, EventArgs e)
         {
-            this.panelCardPartsGridView.BackColor = System.Drawing.Color.FromName(KnownColor.Control.ToString());
+            this.panelCardPartsGridView.BackColor = Color.FromKnownColor(KnownColor.Control);
         }
 
         private void removeCardPartToolStripButton_Click(object sender, EventArgs e)
@@ -127,12 +127,12 @@ namespace CyriNo
             {
                 RensaNo.DataModel.LCardsDS.tblCardsRow currentCardRow = (RensaNo.DataModel.LCardsDS.tblCardsRow)((System.Data.DataRowView)tblCardsBindingSource.Current).Row;
 
-                // The arrays are copied before AddNew below. Once the new card becomes Current,
-                // the child binding sources follow the new card, so these copies are the only
+                // The rows are read before AddNew below. Once the new card becomes Current,
+                // the child binding sources follow the new card, so these arrays are the only
                 // handle left on the source card's groups and parts.
-                RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow[] currentCardInCardGroupRows = (RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow[])currentCardRow.GettblCards2CardGroupsRows().Clone();
+                RensaNo.DataModel.LCardsDS.tblCards2CardGroupsRow[] currentCardInCardGroupRows = currentCardRow.GettblCards2CardGroupsRows();
 
-                RensaNo.DataModel.LCardsDS.tblCardPartsRow[] currentCardPartRows = (RensaNo.DataModel.LCardsDS.tblCardPartsRow[])currentCardRow.GettblCardPartsRows().Clone();
+                RensaNo.DataModel.LCardsDS.tblCardPartsRow[] currentCardPartRows = currentCardRow.GettblCardPartsRows();
 
                 // AddNew makes the new row Current. From here on, rows added through
                 // fktblCards2CardGroupsBindingSource and fKtblCardPartstblCardsBindingSource get
