@@ -145,8 +145,8 @@ namespace CyriNo
                 // Pads the number with leading spaces to the digit width of count, because
                 // DisplayNumber is a string and sorts as text. With count = 12, 1 becomes " 1", so
                 // it sorts before "10" instead of after it.
-                int ss = Convert.ToString(count).Length - sgr.DisplayNumber.Length;
-                for(int n = 0; n<ss ; n++)
+                int paddingLength = Convert.ToString(count).Length - sgr.DisplayNumber.Length;
+                for(int n = 0; n<paddingLength ; n++)
                 {
                     sgr.DisplayNumber = " " + sgr.DisplayNumber;
                 }
